@@ -52,11 +52,9 @@ namespace VelraTro.Labor.ObjectModel.Request
         /// 银行
         /// </summary>
         [DisplayName("银行")]
-        [RegularExpression(@"^[0-9]\d*$", ErrorMessage = "{0}不能为空")]
+        [RegularExpression(@"^[1-9]\d*$", ErrorMessage = "{0}不能为空")]
         public long BankId
         {
-            // "^[0-9]\d*$" accepts 0, so an unset bank id passes. Only negatives fail, despite the
-            // "cannot be empty" message.
             get; set;
         }
 

@@ -54,8 +54,8 @@ namespace VelraTro.Labor.ObjectModel.Response
         public string DurationOfValidity { get; set; }
 
         /// <summary>
-        /// Unlike the other images in this class, Photograph is returned exactly as stored, so it
-        /// and RelativePhotograph always return the same value.
+        /// Stored path for the ID card photo. Photograph returns it as a full link, and
+        /// RelativePhotograph returns it unchanged.
         /// </summary>
         private string _photograph;
 
@@ -63,7 +63,7 @@ namespace VelraTro.Labor.ObjectModel.Response
         /// 身份证照片
         /// </summary>
         [DisplayName("身份证照片")]
-        public string Photograph { get => _photograph; set => _photograph = value; }
+        public string Photograph { get => _photograph.ImageAbsoluteUri(); set => _photograph = value; }
 
         /// <summary>
         /// 相对身份证照片
