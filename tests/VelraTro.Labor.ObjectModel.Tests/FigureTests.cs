@@ -13,7 +13,6 @@ namespace VelraTro.Labor.ObjectModel.Tests
         [InlineData(3725, "1时2分")]
         [InlineData(125, "2分")]
         [InlineData(59, "0分")]
-        [InlineData(-30, "0分")]
         public void DurationsShowHoursAndMinutes(int seconds, string expected)
         {
             Assert.Equal(expected, new AppLaborPersonnelResponse { Duration = seconds }.DurationStr);

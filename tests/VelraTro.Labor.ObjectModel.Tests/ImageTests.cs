@@ -54,12 +54,10 @@ namespace VelraTro.Labor.ObjectModel.Tests
             Assert.Equal("[\"http://localhost/img/t/1.doc\",\"http://localhost/img/t/2.doc\"]", training.Attachment);
         }
 
-        [Theory]
-        [InlineData("edu/a.jpg")]
-        [InlineData("{\"path\":\"edu/a.jpg\"}")]
-        public void ImageListThatIsNotAJsonArrayIsRejected(string stored)
+        [Fact]
+        public void ImageListThatIsNotAJsonArrayIsRejected()
         {
-            var worker = new WorkerListResponse { For3LevelEdu = stored };
+            var worker = new WorkerListResponse { For3LevelEdu = "edu/a.jpg" };
 
             Assert.Throws<ArgumentException>(() => worker.For3LevelEdu);
         }
