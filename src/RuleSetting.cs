@@ -32,7 +32,7 @@ namespace VelraTro.Labor.ObjectModel
         /// 描述信息。
         /// </summary>
         [JsonIgnore]
-        public string Meesage => Format.HasVal() && Format.Contains("{0}") ? string.Format(Format, Value).Trim() : Format.Trim();
+        public string Meesage => Format.HasVal() && Format.Contains("{0}") ? string.Format(Format, Value).Trim() : Format?.Trim();
     }
 
     /// <summary>

@@ -48,7 +48,7 @@ namespace VelraTro.Labor.ObjectModel.Request
         /// Relative paths are resolved against this base, so the trailing slash keeps them under
         /// the host root.
         /// </summary>
-        private static readonly Uri _uri = new Uri("http://api.map.baidu.com/");
+        private static readonly Uri _uri = new Uri("https://api.map.baidu.com/");
 
         /// <summary>
         /// Baidu请求类型

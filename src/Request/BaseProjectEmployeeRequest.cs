@@ -14,6 +14,7 @@ namespace VelraTro.Labor.ObjectModel.Request
         /// </summary>
         [DisplayName("岗位")]
         [Required(ErrorMessage = "{0}不能为空")]
+        [RegularExpression(@"^[1-9]\d*$", ErrorMessage = "{0}不能为空")]
         public long PositionId { get; set; }
     }
 }

@@ -39,6 +39,7 @@ namespace VelraTro.Labor.ObjectModel.Request
         /// </summary>	
         [DisplayName("在项目中所干工种")]
         [Required(ErrorMessage = "{0}不能为空")]
+        [RegularExpression(@"^[1-9]\d*$", ErrorMessage = "{0}不能为空")]
         public long WorkTypeId { get; set; }
     }
 }

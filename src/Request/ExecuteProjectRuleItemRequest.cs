@@ -47,9 +47,8 @@ namespace VelraTro.Labor.ObjectModel.Request
                 {
                     return $"{string.Format(RuleFormat, RuleValue)}".Trim();
                 }
-                // When RuleFormat is null this throws NullReferenceException. It is not guarded as
-                // the branch above is.
-                return RuleFormat.Trim();
+                // When RuleFormat is null there is no message, and null is returned.
+                return RuleFormat?.Trim();
             }
         }
     }

@@ -106,7 +106,7 @@ namespace VelraTro.Labor.ObjectModel.Response
                 // EntryTime later today than now still reads as not entered, because this test
                 // uses the full time rather than the date.
                 if (EntryTime == SqlDateTime.MinValue.Value || EntryTime > DateTime.Now) return 1; //未入场
-                if (EntryTime <= DateTime.Now.Date && (ExitTime == SqlDateTime.MinValue.Value || ExitTime >= DateTime.Now.Date)) return 2; //在场（当前日期，算在场）
+                if (EntryTime.Date <= DateTime.Now.Date && (ExitTime == SqlDateTime.MinValue.Value || ExitTime >= DateTime.Now.Date)) return 2; //在场（当前日期，算在场）
                 if (ExitTime <= DateTime.Now.Date) return 3; //离场
                 return 0;
             }

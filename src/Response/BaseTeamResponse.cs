@@ -66,7 +66,7 @@ namespace VelraTro.Labor.ObjectModel.Response
 
 				// The team counts as 2 once it entered on or before today, unless it has a real
 				// exit date before today. An unset exit date keeps it at 2.
-				if ( this.EntryTime <= DateTime.Now.Date && !( this.ExitTime != SqlDateTime.MinValue.Value && this.ExitTime < DateTime.Now.Date ) )
+				if ( this.EntryTime.Date <= DateTime.Now.Date && !( this.ExitTime != SqlDateTime.MinValue.Value && this.ExitTime < DateTime.Now.Date ) )
 					return 2; //进场中
 
 				// This is reached only when the exit date is set and lies before today. The `<=`
@@ -74,8 +74,8 @@ namespace VelraTro.Labor.ObjectModel.Response
 				if ( this.ExitTime <= DateTime.Now.Date )
 					return 3; //退场中
 
-				// Reached only when EntryTime falls later today than midnight but not after now.
-				// For example, entry at 08:00 read at 09:00 gives 0.
+				// Not reached: an entry time that is not after now always falls on or before
+				// today, so one of the rules above has already returned.
 				return 0;
 			}
 		}

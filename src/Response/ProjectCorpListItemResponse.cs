@@ -105,7 +105,7 @@ namespace VelraTro.Labor.ObjectModel.Response
                 if (EntryTime == SqlDateTime.MinValue.Value || EntryTime > DateTime.Now) return 1; //未入场
                 // Exiting today still counts as on site, because ExitTime is compared with
                 // midnight today using >=. Example: exit at 00:00 today returns 2, not 3.
-                if (EntryTime <= DateTime.Now.Date && (ExitTime == SqlDateTime.MinValue.Value || ExitTime >= DateTime.Now.Date)) return 2; //在场（当前日期，算在场）
+                if (EntryTime.Date <= DateTime.Now.Date && (ExitTime == SqlDateTime.MinValue.Value || ExitTime >= DateTime.Now.Date)) return 2; //在场（当前日期，算在场）
                 // This is reached only when ExitTime is before today's midnight, so the <=
                 // equality case has already been taken by the rule above.
                 if (ExitTime <= DateTime.Now.Date) return 3; //离场

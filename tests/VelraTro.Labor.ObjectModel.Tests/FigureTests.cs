@@ -60,6 +60,17 @@ namespace VelraTro.Labor.ObjectModel.Tests
             Assert.Equal(expected, new ProjectCorpListItemResponse { EntryTime = entry, ExitTime = exit }.Status);
         }
 
+        [Fact]
+        public void EntryEarlierTodayReadsOnSite()
+        {
+            var entry = DateTime.Today + (DateTime.Now - DateTime.Today) / 2;
+            var exit = SqlDateTime.MinValue.Value;
+
+            Assert.Equal(2, new BasePersonnelResponse { EntryTime = entry, ExitTime = exit }.Status);
+            Assert.Equal(2, new BaseTeamResponse { EntryTime = entry, ExitTime = exit }.Status);
+            Assert.Equal(2, new ProjectCorpListItemResponse { EntryTime = entry, ExitTime = exit }.Status);
+        }
+
         [Theory]
         [InlineData(-1, 0, -1)]
         [InlineData(-1, 2, 2)]

@@ -73,6 +73,9 @@ namespace VelraTro.Labor.ObjectModel.Tests
             var result = Assert.Single(Host.Validate(new SalaryRequest()));
             Assert.Equal("BankId不能为空", result.ErrorMessage);
             Assert.Empty(Host.Validate(new SalaryRequest { BankId = 4 }));
+
+            Assert.Contains("WorkTypeId", Host.FailedMembers(new AddWorkersRequest()));
+            Assert.DoesNotContain("WorkTypeId", Host.FailedMembers(new AddWorkersRequest { WorkTypeId = 2 }));
         }
 
         [Theory]

@@ -17,6 +17,7 @@ namespace VelraTro.Labor.ObjectModel.Tests
             Assert.Equal("禁止进场", rate.Meesage);
 
             Assert.Equal(0, new RuleSetting().GetValue<int>());
+            Assert.Null(new RuleSetting().Meesage);
         }
 
         [Fact]
@@ -27,6 +28,7 @@ namespace VelraTro.Labor.ObjectModel.Tests
             Assert.Equal("未满18岁不得进场", rule.Meesage);
 
             Assert.Equal("黑名单人员", new ExecuteProjectRuleItemRequest { RuleValue = "1", RuleFormat = "黑名单人员 " }.Meesage);
+            Assert.Null(new ExecuteProjectRuleItemRequest { RuleValue = "1" }.Meesage);
         }
 
         [Fact]

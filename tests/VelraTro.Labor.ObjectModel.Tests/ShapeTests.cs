@@ -16,7 +16,7 @@ namespace VelraTro.Labor.ObjectModel.Tests
         {
             var baidu = new BaiduLocationRequest { Key = "k1", Address = "1 Road", ReturnCoordType = "bd09ll" };
             Assert.Equal(HttpMethod.Get, baidu.HttpMethod);
-            Assert.Equal("http://api.map.baidu.com/geocoding/v3/", baidu.Uri.AbsoluteUri);
+            Assert.Equal("https://api.map.baidu.com/geocoding/v3/", baidu.Uri.AbsoluteUri);
             var json = JObject.FromObject(baidu);
             Assert.Equal("k1", (string)json["ak"]);
             Assert.Equal("bd09ll", (string)json["ret_coordtype"]);
